@@ -1,5 +1,4 @@
 #!/bin/bash
-# Installs what the site needs, builds it and serves it on http://localhost:8080
 set -e
 P="mono-devel mono-fastcgi-server4 libmono-system-web-mvc3.0-cil nginx-light postgresql"
 dpkg -s $P &>/dev/null || { apt-get update; DEBIAN_FRONTEND=noninteractive apt-get install -y $P; }

@@ -44,6 +44,7 @@ namespace WebApplication1.Controllers
             repo.TUpdate(ad);
             return RedirectToAction("Index");
         }
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Sil(int Id)
         {
             var Degerbul = repo.Find(x => x.id == Id);

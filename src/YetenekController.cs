@@ -27,6 +27,7 @@ namespace WebApplication1.Controllers
             repo.TAdd(p);
             return RedirectToAction("Index");
         }
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult YetenekSil(int Id)
         {
             var DegerBul = repo.Find(x => x.id == Id);

@@ -12,16 +12,8 @@ namespace WebApplication1.Repositories
 
         public List<T> List() => db.Set<T>().ToList();
         public T Find(Expression<Func<T, bool>> where) => db.Set<T>().FirstOrDefault(where);
-        public void TAdd(T p)
-        {
-            db.Set<T>().Add(p);
-            db.SaveChanges();
-        }
+        public void TAdd(T p) { db.Add(p); db.SaveChanges(); }
         public void TUpdate(T p) => db.SaveChanges();
-        public void TDelete(T p)
-        {
-            db.Set<T>().Remove(p);
-            db.SaveChanges();
-        }
+        public void TDelete(T p) { db.Remove(p); db.SaveChanges(); }
     }
 }
