@@ -36,12 +36,12 @@ namespace WebApplication1.Controllers
         [HttpPost]
         public ActionResult SayfaGetir(sosyalMedya p)
         {
-            var ad = repo.Find(x => x.id == p.id);
-            ad.ad = p.ad;
-            ad.durum = true;
-            ad.link = p.link;
-            ad.icon = p.icon;
-            repo.TUpdate(ad);
+            var Degerbul = repo.Find(x => x.id == p.id);
+            Degerbul.ad = p.ad;
+            Degerbul.durum = true;
+            Degerbul.link = p.link;
+            Degerbul.icon = p.icon;
+            repo.TUpdate(Degerbul);
             return RedirectToAction("Index");
         }
         [HttpPost, ValidateAntiForgeryToken]
